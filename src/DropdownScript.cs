@@ -3609,7 +3609,7 @@ public class DropdownScript : MonoBehaviour
             case 41:
                 textCrystalForm.text = "Dihexagonal bipyramid";
                 ShowEulerPanel();
-                textEulerTheorem.text = "36 + 24 = 60 + 2";
+                textEulerTheorem.text = "14 + 24 = 36 + 2";
 				ShowSymmetryPanel();
 				AxesText.text = "1A⁶ 6A²";
 				PlanesText.text = "1P⁶ 6P²";

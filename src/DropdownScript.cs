@@ -2381,13 +2381,14 @@ public class DropdownScript : MonoBehaviour
                 HidePentagon_trioctahedron();
                 HideHexa_octaedru();
                 break;
-            // Same Euler string as case 7. The axes field lists a single threefold axis.
+            // Same Euler string as case 7. The axes field lists one threefold and three twofold
+            // axes.
             case 20:
                 textCrystalForm.text = "Rhombohedron";
                 ShowEulerPanel();
                 textEulerTheorem.text = "8 + 6 = 12 + 2";
 				ShowSymmetryPanel();
-				AxesText.text = "1A³";
+				AxesText.text = "1A³ 3A²";
 				PlanesText.text = "3P²";
 				CenterText.text = "c";
                 HidePedion();
@@ -3138,8 +3139,8 @@ public class DropdownScript : MonoBehaviour
                 HidePentagon_trioctahedron();
                 HideHexa_octaedru();
                 break;
-            // 14 + 12 = 24 + 2, both sides 26. Case 36 writes the same string. Planes and centre
-            // both show "-".
+            // 14 + 12 = 24 + 2, both sides 26. Cases 35 and 36 write the same string. Planes and
+            // centre both show "-".
             case 33:
                 textCrystalForm.text = "Hexagonal trapezohedron";
                 ShowEulerPanel();
@@ -3197,15 +3198,15 @@ public class DropdownScript : MonoBehaviour
                 HidePentagon_trioctahedron();
                 HideHexa_octaedru();
                 break;
-            // One sixfold axis and three twofold axes. Planes and centre both show "-".
+            // One sixfold axis and three twofold axes, three planes and a centre.
             case 34:
                 textCrystalForm.text = "Hexagonal scalenohedron";
                 ShowEulerPanel();
                 textEulerTheorem.text = "8 + 12 = 18 + 2";
 				ShowSymmetryPanel();
 				AxesText.text = "1A⁶ 3A²";
-				PlanesText.text = "-";
-				CenterText.text = "-";
+				PlanesText.text = "3P²";
+				CenterText.text = "c";
                 HidePedion();
                 HidePinacoid();
                 HideDoma();
@@ -3255,11 +3256,11 @@ public class DropdownScript : MonoBehaviour
                 HidePentagon_trioctahedron();
                 HideHexa_octaedru();
                 break;
-            // 20 + 12 = 30 + 2, both sides 32. Cases 38 and 39 write the same string.
+            // 14 + 12 = 24 + 2, both sides 26. Cases 33 and 36 write the same string.
             case 35:
                 textCrystalForm.text = "Rhombic dodecahedron";
                 ShowEulerPanel();
-                textEulerTheorem.text = "20 + 12 = 30 + 2";
+                textEulerTheorem.text = "14 + 12 = 24 + 2";
 				ShowSymmetryPanel();
 				AxesText.text = "3A⁴ 4A³ 6A²";
 				PlanesText.text = "3P⁴ 6P²";
@@ -3896,11 +3897,11 @@ public class DropdownScript : MonoBehaviour
                 HidePentagon_trioctahedron();
                 HideHexa_octaedru();
                 break;
-            // 38 + 24 = 60 + 2, both sides 62. Case 47 writes the same string.
+            // 26 + 24 = 48 + 2, both sides 50. Case 42 writes the same string.
             case 46:
                 textCrystalForm.text = "Didodecahedron (diploid)";
                 ShowEulerPanel();
-                textEulerTheorem.text = "38 + 24 = 60 + 2";
+                textEulerTheorem.text = "26 + 24 = 48 + 2";
 				ShowSymmetryPanel();
 				AxesText.text = "4A³ 3A²";
 				PlanesText.text = "3P²";
@@ -3954,7 +3955,7 @@ public class DropdownScript : MonoBehaviour
                 HidePentagon_trioctahedron();
                 HideHexa_octaedru();
                 break;
-            // PlanesText gets "-" while CenterText gets "c".
+            // PlanesText and CenterText both get "-".
             case 47:
                 textCrystalForm.text = "Pentagon-trioctahedron (gyroid)";
                 ShowEulerPanel();
@@ -3962,7 +3963,7 @@ public class DropdownScript : MonoBehaviour
 				ShowSymmetryPanel();
 				AxesText.text = "3A⁴ 4A³ 6A²";
 				PlanesText.text = "-";
-				CenterText.text = "c";
+				CenterText.text = "-";
                 HidePedion();
                 HidePinacoid();
                 HideDoma();

@@ -2856,7 +2856,7 @@ public class DropdownScript : MonoBehaviour
                 textEulerTheorem.text = "6 + 8 = 12 + 2";
 				ShowSymmetryPanel();
 				AxesText.text = "1A⁴ 2A²";
-				PlanesText.text = "2P²";
+				PlanesText.text = "2P¹";
 				CenterText.text = "-";
                 HidePedion();
                 HidePinacoid();

@@ -98,6 +98,28 @@ public class ViewerTests
     }
 
     [Fact]
+    public void FormsOfOneClassListTheSamePlanesAndCentre()
+    {
+        int[][] classes =
+        {
+            new[] { 5, 15, 18, 32 }, new[] { 6, 17 }, new[] { 7, 24 }, new[] { 8, 22, 25, 40 },
+            new[] { 9, 23 }, new[] { 12, 28 }, new[] { 13, 36, 37, 45 }, new[] { 14, 29, 31, 41 },
+            new[] { 16, 30 }, new[] { 20, 34 }, new[] { 21, 26, 35, 42, 43, 44, 48 }, new[] { 38, 46 },
+        };
+        foreach (int[] forms in classes)
+        {
+            // "P³" and "1P³" both list one plane.
+            string[] symmetry = forms.Select(index =>
+            {
+                scene.Choose(index);
+                return Regex.Replace(scene.script.PlanesText.text, @"\b1P", "P") + " "
+                    + scene.script.CenterText.text;
+            }).ToArray();
+            Assert.Equal(new[] { symmetry[0] }, symmetry.Distinct());
+        }
+    }
+
+    [Fact]
     public void ThePlaceholderHidesEverythingAndKeepsTheLastFormsTexts()
     {
         scene.Choose(21);

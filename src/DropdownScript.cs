@@ -72,10 +72,10 @@ public class DropdownScript : MonoBehaviour
         // FindGameObjectsWithTag returns only active objects. It gives an empty array, so the loop
         // does nothing, when no object carries the tag, and it throws if the tag is not defined in
         // the Tag Manager.
-        GameObject[] pedions = GameObject.FindGameObjectsWithTag("euler_panel");
-        foreach (GameObject pedion in pedions)
+        GameObject[] panels = GameObject.FindGameObjectsWithTag("euler_panel");
+        foreach (GameObject panel in panels)
         {
-            pedion.GetComponentInChildren<CanvasRenderer>().SetAlpha(0f);
+            panel.GetComponentInChildren<CanvasRenderer>().SetAlpha(0f);
         }
     }
 
@@ -85,10 +85,10 @@ public class DropdownScript : MonoBehaviour
     /// </summary>
     private void ShowEulerPanel()
     {
-        GameObject[] pedions = GameObject.FindGameObjectsWithTag("euler_panel");
-        foreach (GameObject pedion in pedions)
+        GameObject[] panels = GameObject.FindGameObjectsWithTag("euler_panel");
+        foreach (GameObject panel in panels)
         {
-            pedion.GetComponentInChildren<CanvasRenderer>().SetAlpha(1f);
+            panel.GetComponentInChildren<CanvasRenderer>().SetAlpha(1f);
         }
     }
 
@@ -98,10 +98,10 @@ public class DropdownScript : MonoBehaviour
     /// </summary>
     private void HideSymmetryPanel()
     {
-        GameObject[] pedions = GameObject.FindGameObjectsWithTag("symmetry_panel");
-        foreach (GameObject pedion in pedions)
+        GameObject[] panels = GameObject.FindGameObjectsWithTag("symmetry_panel");
+        foreach (GameObject panel in panels)
         {
-            pedion.GetComponentInChildren<CanvasRenderer>().SetAlpha(0f);
+            panel.GetComponentInChildren<CanvasRenderer>().SetAlpha(0f);
         }
     }
 
@@ -110,10 +110,10 @@ public class DropdownScript : MonoBehaviour
     /// </summary>
     private void ShowSymmetryPanel()
     {
-        GameObject[] pedions = GameObject.FindGameObjectsWithTag("symmetry_panel");
-        foreach (GameObject pedion in pedions)
+        GameObject[] panels = GameObject.FindGameObjectsWithTag("symmetry_panel");
+        foreach (GameObject panel in panels)
         {
-            pedion.GetComponentInChildren<CanvasRenderer>().SetAlpha(1f);
+            panel.GetComponentInChildren<CanvasRenderer>().SetAlpha(1f);
         }
     }
 

@@ -465,16 +465,12 @@ public class DropdownScript : MonoBehaviour
         }
     }
 
-    /// <summary>
-    /// This pair acts on the "piramida_ditrigonala" tag. The local names are the same as in the
-    /// prism pair, but only the tag string decides which objects are found.
-    /// </summary>
     private void HideDitrigonalPyramid()
     {
-        GameObject[] prisma_ditrigonala = GameObject.FindGameObjectsWithTag("piramida_ditrigonala");
-        foreach (GameObject prisma in prisma_ditrigonala)
+        GameObject[] piramida_ditrigonala = GameObject.FindGameObjectsWithTag("piramida_ditrigonala");
+        foreach (GameObject piramida in piramida_ditrigonala)
         {
-            prisma.GetComponent<Renderer>().enabled = false;
+            piramida.GetComponent<Renderer>().enabled = false;
         }
     }
 
@@ -483,10 +479,10 @@ public class DropdownScript : MonoBehaviour
     /// </summary>
     private void ShowDitrigonalPyramid()
     {
-        GameObject[] prisma_ditrigonala = GameObject.FindGameObjectsWithTag("piramida_ditrigonala");
-        foreach (GameObject prisma in prisma_ditrigonala)
+        GameObject[] piramida_ditrigonala = GameObject.FindGameObjectsWithTag("piramida_ditrigonala");
+        foreach (GameObject piramida in piramida_ditrigonala)
         {
-            prisma.GetComponent<Renderer>().enabled = true;
+            piramida.GetComponent<Renderer>().enabled = true;
         }
     }
 

@@ -1076,10 +1076,10 @@ public class DropdownScript : MonoBehaviour
 
     private void HideDidodecaedru()
     {
-        GameObject[] didodecaedru = GameObject.FindGameObjectsWithTag("didodecaedru");
-        foreach (GameObject didodecaedru1 in didodecaedru)
+        GameObject[] didodecaedrus = GameObject.FindGameObjectsWithTag("didodecaedru");
+        foreach (GameObject didodecaedru in didodecaedrus)
         {
-            didodecaedru1.GetComponent<Renderer>().enabled = false;
+            didodecaedru.GetComponent<Renderer>().enabled = false;
         }
     }
 
@@ -1088,10 +1088,10 @@ public class DropdownScript : MonoBehaviour
     /// </summary>
     private void ShowDidodecaedru()
     {
-        GameObject[] didodecaedru = GameObject.FindGameObjectsWithTag("didodecaedru");
-        foreach (GameObject didodecaedru1 in didodecaedru)
+        GameObject[] didodecaedrus = GameObject.FindGameObjectsWithTag("didodecaedru");
+        foreach (GameObject didodecaedru in didodecaedrus)
         {
-            didodecaedru1.GetComponent<Renderer>().enabled = true;
+            didodecaedru.GetComponent<Renderer>().enabled = true;
         }
     }
 
